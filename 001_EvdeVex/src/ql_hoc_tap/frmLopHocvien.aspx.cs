@@ -142,7 +142,7 @@ namespace EvdeVex.ql_hoc_tap
                 }
                 else
                 {
-                    lbl.Text = "<a href='/ql-hoc-tap/frmLopHocvien.aspx'>Quay lại để chọn lớp học</a>";
+                    lbl.Text = "<a href='/ql_hoc_tap/frmLopHocvien.aspx'>Quay lại để chọn lớp học</a>";
                 }
             }
         }

@@ -139,7 +139,7 @@ namespace EvdeVex.ql_hoc_tap
                 }
                 else
                 {
-                    lblMAMH.Text = "<a href='/ql-hoc-tap/frmLopMonhoc.aspx'>Quay lại để chọn lớp học</a>";
+                    lblMAMH.Text = "<a href='/ql_hoc_tap/frmLopMonhoc.aspx'>Quay lại để chọn lớp học</a>";
                     lbox.Visible = false;
                 }
             }

@@ -17,8 +17,28 @@ namespace EvdeVex.Tests
         static readonly string Root = (Environment.GetEnvironmentVariable("EVDEVEX_URL") ?? "http://127.0.0.1:8080/").TrimEnd('/');
         readonly HttpClient http = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() });
         public string Html { get; private set; }
+        public string Text { get { return WebUtility.HtmlDecode(Html); } }
         public Uri Url { get; private set; }
         public Dictionary<string, string> Fields { get; private set; }
+
+        /// <summary>A code no earlier run has used, for the rows a test creates.</summary>
+        public static string NewCode(string prefix)
+        {
+            return prefix + (DateTime.Now.Ticks / 1000 % 100000000);
+        }
+
+        /// <summary>Posts the form as a click on the button with the given ID.</summary>
+        public WebFormsClient Click(string button, params string[] values)
+        {
+            return Post(null, null, values.Concat(new[] { button, "x" }).ToArray());
+        }
+
+        /// <summary>Raises the grid command of the row that shows the given text, as its link does.</summary>
+        public WebFormsClient Command(string rowText, string command)
+        {
+            string[] link = RowCommand(rowText, command);
+            return Post(link[0], link[1]);
+        }
 
         public WebFormsClient Get(string path)
         {
@@ -51,7 +71,8 @@ namespace EvdeVex.Tests
                 multipart.Add(new ByteArrayContent(file.Item2), FieldName(file.Item1), "photo.jpg");
                 content = multipart;
             }
-            return Read(http.PostAsync(Url, content).Result);
+            var action = Regex.Match(Html, "<form[^>]*action=\"([^\"]*)\"");
+            return Read(http.PostAsync(new Uri(Url, WebUtility.HtmlDecode(action.Groups[1].Value)), content).Result);
         }
 
         /// <summary>The full name of the field whose name ends with the given control ID.</summary>

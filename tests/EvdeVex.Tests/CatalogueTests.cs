@@ -6,13 +6,13 @@ namespace EvdeVex.Tests
     {
         const string Categories = "/ql_danh_muc/frmDanhmuc2.aspx";
 
-        static WebFormsClient CategoriesOf(string type)
+        internal static WebFormsClient CategoriesOf(string type)
         {
             var site = new WebFormsClient().Get(Categories);
             return site.Post(site.FieldName("ddlLOAIDM"), "", "ddlLOAIDM", type);
         }
 
-        static WebFormsClient AddCategory(WebFormsClient site, string code, string state = "1")
+        internal static WebFormsClient AddCategory(WebFormsClient site, string code, string state = "1")
         {
             string[] add = site.Link("InitInsert");
             return site.Post(add[0], add[1]).Click("btnSave", "txtMADM", code, "txtTENDM", "Tên " + code, "txtGHICHU", "", "rblTRANGTHAI", state);

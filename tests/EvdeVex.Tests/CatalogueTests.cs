@@ -76,13 +76,18 @@ namespace EvdeVex.Tests
             Assert.Contains("duplicate key", site.Text);
         }
 
+        internal static WebFormsClient AddClass(string code, string state = "1")
+        {
+            var site = new WebFormsClient().Get("/ql_danh_muc/frmLophoc2.aspx");
+            string[] add = site.Link("InitInsert");
+            return site.Post(add[0], add[1]).Click("btnSave", "txtMALH", code, "txtTENLH", "Lớp " + code, "txtTHOIGIANHOC", "40", "txtHOCPHI", "1500000", "txtGHICHU", "", "rblTRANGTHAI", state);
+        }
+
         [Fact]
         public void Classes_are_added_edited_and_deleted()
         {
             string code = WebFormsClient.NewCode("LH");
-            var site = new WebFormsClient().Get("/ql_danh_muc/frmLophoc2.aspx");
-            string[] add = site.Link("InitInsert");
-            site.Post(add[0], add[1]).Click("btnSave", "txtMALH", code, "txtTENLH", "Lớp " + code, "txtTHOIGIANHOC", "40", "txtHOCPHI", "1500000", "txtGHICHU", "");
+            var site = AddClass(code);
             Assert.Contains("Thêm mới lớp học thành công", site.Text);
             Assert.Matches(">" + code + "<(?:(?!</tr>).)*>40<(?:(?!</tr>).)*>1500000", site.Html.Replace("\n", " "));
 

@@ -102,6 +102,12 @@ namespace EvdeVex.Tests
             return new[] { m.Groups[1].Value, m.Groups[2].Value };
         }
 
+        /// <summary>The search box suggestion that contains the given text.</summary>
+        public string Suggestion(string part)
+        {
+            return WebUtility.HtmlDecode(Regex.Match(Html, "<option value=\"([^\"]*" + Regex.Escape(part) + "[^\"]*)\"></option>").Groups[1].Value);
+        }
+
         /// <summary>The options (value, text) of the select whose name ends with the given ID.</summary>
         public List<KeyValuePair<string, string>> Options(string id)
         {

@@ -20,5 +20,13 @@ namespace EvdeVex.Tests
             Assert.EndsWith("/frmLogin.aspx", site.Url.AbsolutePath);
             Assert.Contains("Thông tin đăng nhập không chính xác", site.Text);
         }
+
+        [Fact]
+        public void An_empty_user_name_is_stopped_by_its_validator()
+        {
+            var site = new WebFormsClient().Get("/").Click("btnLogin", "txtUsername", "", "txtPassword", "secret");
+            Assert.Contains("Nhập tên đăng nhập", site.Text);
+            Assert.DoesNotContain("Nhập mật khẩu", site.Text);
+        }
     }
 }

@@ -47,7 +47,7 @@ run_tests() {
   dotnet build tests/EvdeVex.Tests/EvdeVex.Tests.csproj -nologo -v q
   start
   trap stop EXIT
-  EVDEVEX_URL=$URL mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+  EVDEVEX_URL=$URL mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
     tests/EvdeVex.Tests/bin/EvdeVex.Tests.dll -noappdomain -parallel none
 }
 

@@ -26,6 +26,7 @@ namespace EvdeVex
             TORVEBEXDataStore<LST_NSD> dao = new TORVEBEXDataStore<LST_NSD>();
             Hashtable h = new Hashtable();
             h.Add("MANSD", txtUsername.Value);
+            h.Add("MATKHAU", txtPassword.Value);
             if (dao.getFromDB(h).Count > 0)
             {
                 Page.Response.Redirect("HomePage.aspx");

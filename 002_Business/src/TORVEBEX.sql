@@ -262,7 +262,8 @@ CREATE TABLE dbo."LST_NHOMNSD" (
 
 CREATE TABLE dbo."LST_NSD" (
 	"RECID" serial primary key,
-	"MANSD" varchar(15) NOT NULL
+	"MANSD" varchar(15) NOT NULL,
+	"MATKHAU" varchar(50)
 );
 
 CREATE TABLE dbo."LST_PHONGHOC" (
@@ -332,4 +333,4 @@ INSERT INTO dbo."LST_LOAIDM" ("MALOAIDM", "TENLOAIDM", "TRANGTHAI") VALUES
 	('CHUYENMON', 'Chuyên môn', '1'),
 	('GIOITINH', 'Giới tính', '1');
 
-INSERT INTO dbo."LST_NSD" ("MANSD") VALUES ('admin');
+INSERT INTO dbo."LST_NSD" ("MANSD", "MATKHAU") VALUES ('admin', 'admin');

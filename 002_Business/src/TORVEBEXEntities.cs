@@ -955,6 +955,8 @@ namespace Business
 		
 		private string _MANSD;
 		
+		private string _MATKHAU;
+		
 		public LST_NSD()
 		{
 		}
@@ -991,6 +993,24 @@ namespace Business
 					this.SendPropertyChanging();
 					this._MANSD = value;
 					this.SendPropertyChanged("MANSD");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MATKHAU", DbType="VarChar(50)")]
+		public string MATKHAU
+		{
+			get
+			{
+				return this._MATKHAU;
+			}
+			set
+			{
+				if ((this._MATKHAU != value))
+				{
+					this.SendPropertyChanging();
+					this._MATKHAU = value;
+					this.SendPropertyChanged("MATKHAU");
 				}
 			}
 		}

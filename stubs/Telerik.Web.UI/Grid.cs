@@ -137,7 +137,7 @@ namespace Telerik.Web.UI
     }
     public class GridEditableItem : GridItem
     {
-        public virtual TableCell this[string columnUniqueName]
+        public TableCell this[string columnUniqueName]
         {
             get { int i = OwnerTableView.Columns.FindIndex(c => c.UniqueName == columnUniqueName); return i >= 0 && i < Cells.Count ? Cells[i] : new TableCell(); }
         }
@@ -150,7 +150,6 @@ namespace Telerik.Web.UI
         internal Control form;
         public GridDataItem ParentItem { get; internal set; }
         public override bool IsInEditMode { get { return true; } }
-        public override TableCell this[string name] { get { return ParentItem != null ? ParentItem[name] : new TableCell(); } }
         protected override Control FindControl(string id, int pathOffset)
         {
             Control c = base.FindControl(id, pathOffset);

@@ -91,6 +91,8 @@ namespace EvdeVex.Tests
             var site = OpenAddForm("/ql_hoc_tap/frmLopMonhoc.aspx", cls);
             Assert.Contains("Danh sách môn học hiện tại ở lớp Lớp " + cls, site.Text);
             string box = site.FieldName("RadSearchBox1");
+            site.Post(box, "search", box, "<1");
+            Assert.Contains("&lt;1</span>", site.Html);
             site.Post(box, "search", box, "Môn " + first);
             Assert.Equal(2, site.Fields[site.FieldName("lboxMONHOC")].Split('&').Length);
 

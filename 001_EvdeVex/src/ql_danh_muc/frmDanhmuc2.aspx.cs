@@ -71,7 +71,7 @@ public class frmDanhmuc2 : System.Web.UI.Page
             }
             else {
                 item_ddlLOAIDM.Text = ddlLOAIDM.SelectedText;
-                item_rblTRANGTHAI.SelectedValue = editItem["TRANGTHAI"].Text;    
+                item_rblTRANGTHAI.SelectedValue = item["TRANGTHAI"].Text;    
             }
 
             ddlLOAIDM.DataBind();
@@ -109,12 +109,12 @@ public class frmDanhmuc2 : System.Web.UI.Page
         GridEditableItem selectedItem = e.Item as GridEditableItem;
         string recid = selectedItem.OwnerTableView.DataKeyValues[selectedItem.ItemIndex]["RECID"].ToString();
         LST_DANHMUC dm = db.LST_DANHMUCs.Where(item => item.RECID.ToString().Equals(recid)).SingleOrDefault();
-        dm.MADM = ((RadTextBox)selectedItem.FindControl("txtMADM")).Text;
-        dm.TENDM=((RadTextBox)selectedItem.FindControl("txtTENDM")).Text;        
-        dm.GHICHU = ((RadTextBox)selectedItem.FindControl("txtGHICHU")).Text;
-        dm.TRANGTHAI = ((RadioButtonList)selectedItem.FindControl("rblTRANGTHAI")).SelectedValue;
         try
         {
+            dm.MADM = ((RadTextBox)selectedItem.FindControl("txtMADM")).Text;
+            dm.TENDM=((RadTextBox)selectedItem.FindControl("txtTENDM")).Text;        
+            dm.GHICHU = ((RadTextBox)selectedItem.FindControl("txtGHICHU")).Text;
+            dm.TRANGTHAI = ((RadioButtonList)selectedItem.FindControl("rblTRANGTHAI")).SelectedValue;
             db.SubmitChanges();
             rnAlert.Text = "Cập nhật thành công danh mục có mã : " + dm.MADM;
 
@@ -132,9 +132,9 @@ public class frmDanhmuc2 : System.Web.UI.Page
         String recid = selectedItem.OwnerTableView.DataKeyValues[selectedItem.ItemIndex]["RECID"].ToString();
         var db = new TORVEBEXDataContext();
         LST_DANHMUC dm = db.LST_DANHMUCs.Where(item => item.RECID.ToString().Equals(recid)).SingleOrDefault();
-        db.LST_DANHMUCs.DeleteOnSubmit(dm);
         try
         {
+            db.LST_DANHMUCs.DeleteOnSubmit(dm);
             db.SubmitChanges();
             rnAlert.Text = "Xóa thành công danh mục có mã : " + dm.MADM;
 

@@ -44,9 +44,9 @@ public class frmLophoc2 : System.Web.UI.Page
         String recid = selectedItem.OwnerTableView.DataKeyValues[selectedItem.ItemIndex]["RECID"].ToString();
         var db = new TORVEBEXDataContext();
         LST_LOPHOC lh = db.LST_LOPHOCs.Where(dm => dm.RECID.ToString().Equals(recid)).SingleOrDefault();
-        db.LST_LOPHOCs.DeleteOnSubmit(lh);
         try
         {
+            db.LST_LOPHOCs.DeleteOnSubmit(lh);
             db.SubmitChanges();
             rnAlert.Text = "Xóa thành công lớp học có mã : " + lh.MALH;
         }
@@ -88,13 +88,13 @@ public class frmLophoc2 : System.Web.UI.Page
         GridEditableItem selectedItem = e.Item as GridEditableItem;
         string recid = selectedItem.OwnerTableView.DataKeyValues[selectedItem.ItemIndex]["RECID"].ToString();
         LST_LOPHOC lh=db.LST_LOPHOCs.Where(item => item.RECID.ToString().Equals(recid)).SingleOrDefault();
-        lh.TENLH=((RadTextBox)selectedItem.FindControl("txtTENLH")).Text;
-        lh.THOIGIANHOC= Convert.ToInt32(((RadNumericTextBox)selectedItem.FindControl("txtTHOIGIANHOC")).Value);
-        lh.HOCPHI = Convert.ToInt32(((RadNumericTextBox)selectedItem.FindControl("txtHOCPHI")).Value);
-        lh.GHICHU = ((RadTextBox)selectedItem.FindControl("txtGHICHU")).Text;
-        lh.TRANGTHAI = ((RadioButtonList)selectedItem.FindControl("rblTRANGTHAI")).SelectedValue;
         try
         {
+            lh.TENLH=((RadTextBox)selectedItem.FindControl("txtTENLH")).Text;
+            lh.THOIGIANHOC= Convert.ToInt32(((RadNumericTextBox)selectedItem.FindControl("txtTHOIGIANHOC")).Value);
+            lh.HOCPHI = Convert.ToInt32(((RadNumericTextBox)selectedItem.FindControl("txtHOCPHI")).Value);
+            lh.GHICHU = ((RadTextBox)selectedItem.FindControl("txtGHICHU")).Text;
+            lh.TRANGTHAI = ((RadioButtonList)selectedItem.FindControl("rblTRANGTHAI")).SelectedValue;
             db.SubmitChanges();
             rnAlert.Text = "Cập nhật thành công lớp học có mã : " + lh.MALH;
         }

@@ -64,12 +64,12 @@ public class frmMonhoc : System.Web.UI.Page
         GridEditableItem selectedItem = e.Item as GridEditableItem;
         string recid = selectedItem.OwnerTableView.DataKeyValues[selectedItem.ItemIndex]["RECID"].ToString();
         LST_MONHOC mh = db.LST_MONHOCs.Where(item => item.RECID.ToString().Equals(recid)).SingleOrDefault();
-        mh.MAMH = ((RadTextBox)selectedItem.FindControl("txtMAMH")).Text;
-        mh.TENMH = ((RadTextBox)selectedItem.FindControl("txtTENMH")).Text;
-        mh.GHICHU = ((RadTextBox)selectedItem.FindControl("txtGHICHU")).Text;
-        mh.TRANGTHAI = ((RadioButtonList)selectedItem.FindControl("rblTRANGTHAI")).SelectedValue;
         try
         {
+            mh.MAMH = ((RadTextBox)selectedItem.FindControl("txtMAMH")).Text;
+            mh.TENMH = ((RadTextBox)selectedItem.FindControl("txtTENMH")).Text;
+            mh.GHICHU = ((RadTextBox)selectedItem.FindControl("txtGHICHU")).Text;
+            mh.TRANGTHAI = ((RadioButtonList)selectedItem.FindControl("rblTRANGTHAI")).SelectedValue;
             db.SubmitChanges();
             rnAlert.Text = "Cập nhật thành công môn học có mã : " + mh.MAMH;
         }
@@ -85,9 +85,9 @@ public class frmMonhoc : System.Web.UI.Page
         String recid = selectedItem.OwnerTableView.DataKeyValues[selectedItem.ItemIndex]["RECID"].ToString();
         var db = new TORVEBEXDataContext();
         LST_MONHOC mh = db.LST_MONHOCs.Where(dm => dm.RECID.ToString().Equals(recid)).SingleOrDefault();
-        db.LST_MONHOCs.DeleteOnSubmit(mh);
         try
         {
+            db.LST_MONHOCs.DeleteOnSubmit(mh);
             db.SubmitChanges();
             rnAlert.Text = "Xóa thành công môn học có mã : " + mh.MAMH;
 
@@ -111,7 +111,7 @@ public class frmMonhoc : System.Web.UI.Page
             }
             else
             {
-                item_rblTRANGTHAI.SelectedValue = editItem["TRANGTHAI"].Text;
+                item_rblTRANGTHAI.SelectedValue = item["TRANGTHAI"].Text;
             }
         }
     }

@@ -71,10 +71,9 @@ namespace EvdeVex.ql_hoc_tap
                             TRANGTHAI = "1"
                         };
                         // A student goes in only when no row for this class and student exists
-                        // yet. Already enrolled students are skipped and duplicates within the
-                        // submitted list are not caught. For example, 3 new picks with 1 already
-                        // enrolled inserts 2.
-                        if (checkHVExistInClass(hv))
+                        // yet and the student is not already in this submission. For example, 3
+                        // new picks with 1 already enrolled inserts 2.
+                        if (checkHVExistInClass(hv) && !list.Exists(l => l.MAHV == hv.MAHV))
                         {
                             list.Add(hv);
                         }
@@ -217,15 +216,14 @@ namespace EvdeVex.ql_hoc_tap
             // RECID is compared as text against the grid's data key string. SingleOrDefault throws
             // if more than one row matches.
             F_LOP_HOCVIEN hv = db.F_LOP_HOCVIENs.Where(lh => lh.RECID.ToString().Equals(recid)).SingleOrDefault();
-            db.F_LOP_HOCVIENs.DeleteOnSubmit(hv);
             try
             {
+                db.F_LOP_HOCVIENs.DeleteOnSubmit(hv);
                 db.SubmitChanges();
+                rnAlert.Text = "Xóa thành công học viên có mã : " + hv.MAHV;
             }
             catch (Exception ex)
             {
-                // Only failures set a message. On success the notification shows whatever text it
-                // already holds.
                 rnAlert.Text = "Có lỗi xảy ra. \n " + ex.Message;
             }
             rnAlert.Show();

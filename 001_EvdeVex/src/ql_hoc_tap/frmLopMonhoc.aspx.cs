@@ -47,7 +47,7 @@ namespace EvdeVex.ql_hoc_tap
             }
             else
             {
-                (rssender.NamingContainer.FindControl("lblTEXT") as Label).Text = e.Text;
+                (rssender.NamingContainer.FindControl("lblTEXT") as Label).Text = Server.HtmlEncode(e.Text);
                 lbox.DataSource = (from mh in db.LST_MONHOCs
                                    where mh.MAMH.Contains(e.Text) || mh.TENMH.Contains(e.Text)
                                    select new { NAME = mh.TENMH + " | " + mh.MAMH, mh.MAMH, mh.TENMH }).ToList();
@@ -163,7 +163,7 @@ namespace EvdeVex.ql_hoc_tap
                             MAMH = item.Value,
                             TRANGTHAI = "1"
                         };
-                        if (checkMHExistInClass(obj))
+                        if (checkMHExistInClass(obj) && !olist.Exists(o => o.MAMH == obj.MAMH))
                         {
                             olist.Add(obj);
                         }
@@ -188,10 +188,11 @@ namespace EvdeVex.ql_hoc_tap
             string recid = dataItem.OwnerTableView.DataKeyValues[dataItem.ItemIndex]["RECID"].ToString();
             var db = new TORVEBEXDataContext();
             var obj = db.F_LOP_MONHOCs.Where(lm => lm.RECID.ToString().Equals(recid)).SingleOrDefault();
-            db.F_LOP_MONHOCs.DeleteOnSubmit(obj);
             try
             {
+                db.F_LOP_MONHOCs.DeleteOnSubmit(obj);
                 db.SubmitChanges();
+                rnAlert.Text = "Xóa thành công môn học có mã : " + obj.MAMH;
             }
             catch (Exception ex)
             {

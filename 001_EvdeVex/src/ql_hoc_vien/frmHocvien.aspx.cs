@@ -149,23 +149,23 @@ namespace EvdeVex.ql_hoc_vien
                     // The selected values are assigned before DataBind is called at the end of
                     // this method. Keep the binding last so the insert path, which sets nothing,
                     // still binds every list.
-                    dllQUOCTICH.SelectedValue = editedItem["QUOCGIA"].Text;
-                    dllDANTOC.SelectedValue = editedItem["DANTOC"].Text;
-                    dllTONGIAO.SelectedValue = editedItem["TONGIAO"].Text;
-                    dllCHUCVU.SelectedValue = editedItem["CHUCVU"].Text;
-                    dllCHUCDANH.SelectedValue = editedItem["CHUCDANH"].Text;
-                    dllTRINHDO.SelectedValue = editedItem["TRINHDO"].Text;
-                    dllCHUYENMON.SelectedValue = editedItem["CHUYENMON"].Text;
-                    dllGIOITINH.SelectedValue = editedItem["GIOITINH"].Text;
+                    dllQUOCTICH.SelectedValue = dtItem["QUOCGIA"].Text;
+                    dllDANTOC.SelectedValue = dtItem["DANTOC"].Text;
+                    dllTONGIAO.SelectedValue = dtItem["TONGIAO"].Text;
+                    dllCHUCVU.SelectedValue = dtItem["CHUCVU"].Text;
+                    dllCHUCDANH.SelectedValue = dtItem["CHUCDANH"].Text;
+                    dllTRINHDO.SelectedValue = dtItem["TRINHDO"].Text;
+                    dllCHUYENMON.SelectedValue = dtItem["CHUYENMON"].Text;
+                    dllGIOITINH.SelectedValue = dtItem["GIOITINH"].Text;
 
                     // The radio values come from the row's rendered cell text. A value that
                     // matches no item in the list can throw on assignment.
-                    rblDANGVIEN.SelectedValue = editedItem["DANGVIEN"].Text;
-                    rblDOANVIEN.SelectedValue = editedItem["DOANVIEN"].Text;
-                    rblLOAIGIAY.SelectedValue = editedItem["LOAIGIAY"].Text;
-                    rblTHUONGBINH.SelectedValue = editedItem["THUONGBINH"].Text;
-                    rblLIETSY.SelectedValue = editedItem["CONLIETSY"].Text;
-                    rblTRANGTHAI.SelectedValue = editedItem["TRANGTHAI"].Text;
+                    rblDANGVIEN.SelectedValue = dtItem["DANGVIEN"].Text;
+                    rblDOANVIEN.SelectedValue = dtItem["DOANVIEN"].Text;
+                    rblLOAIGIAY.SelectedValue = dtItem["LOAIGIAY"].Text;
+                    rblTHUONGBINH.SelectedValue = dtItem["THUONGBINH"].Text;
+                    rblLIETSY.SelectedValue = dtItem["CONLIETSY"].Text;
+                    rblTRANGTHAI.SelectedValue = dtItem["TRANGTHAI"].Text;
 
                     // MAHV is the key that UpdateCommand and DeleteCommand look up through
                     // DataKeyValues, so it is locked while editing. On insert the box stays
@@ -356,9 +356,9 @@ namespace EvdeVex.ql_hoc_vien
             // The row is looked up again in a fresh data context, because DeleteOnSubmit needs an
             // entity tracked by that same context.
             LST_HOCVIEN hv = dc.LST_HOCVIENs.Where(hv1 => hv1.MAHV.Equals(mahv)).SingleOrDefault();
-            dc.LST_HOCVIENs.DeleteOnSubmit(hv);
             try
             {
+                dc.LST_HOCVIENs.DeleteOnSubmit(hv);
                 dc.SubmitChanges();
                 rnAlert.Text = "Xóa thành công học viên có mã : " + mahv;
             }

@@ -107,7 +107,7 @@ namespace EvdeVex.ql_ketqua_hoctap
                     txtMALH.Text = ddlLOPHOC.SelectedValue;
                 }
                 else
-                    rblTrangThai.SelectedValue = item["TRANGTHAI"].Text;
+                    rblTrangThai.SelectedValue = parenItem["TRANGTHAI"].Text;
             }
         }
 
@@ -158,9 +158,9 @@ namespace EvdeVex.ql_ketqua_hoctap
             TORVEBEXDataContext dc = new TORVEBEXDataContext();
             // RECID is compared as text because the key was read back as a string.
             var data = dc.F_GIAYNXes.Where(dm => dm.RECID.ToString().Equals(recid)).SingleOrDefault();
-            dc.F_GIAYNXes.DeleteOnSubmit(data);
             try
             {
+                dc.F_GIAYNXes.DeleteOnSubmit(data);
                 dc.SubmitChanges();
                 // data.SOGNX is read after the delete; the entity object remains in memory after
                 // SubmitChanges.

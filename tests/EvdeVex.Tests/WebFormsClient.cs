@@ -63,7 +63,8 @@ namespace EvdeVex.Tests
             }
             HttpContent content;
             if (file == null)
-                content = new FormUrlEncodedContent(fields);
+                content = new StringContent(string.Join("&", fields.Select(f => WebUtility.UrlEncode(f.Key) + "=" + WebUtility.UrlEncode(f.Value))),
+                    System.Text.Encoding.UTF8, "application/x-www-form-urlencoded"); // FormUrlEncodedContent refuses a long view state
             else
             {
                 var multipart = new MultipartFormDataContent();

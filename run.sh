@@ -7,14 +7,14 @@ set -euo pipefail
 cd "$(dirname "$0")"
 ROOT=$PWD RUN=$PWD/.run PGBIN=/usr/lib/postgresql/15/bin
 SITE_PORT=${SITE_PORT:-8080} FCGI_PORT=${FCGI_PORT:-9000}
-PG_PORT=5433 # the port of TORVEBEXConnectionString in 001_EvdeVex/src/Web.config
+PG_PORT=5433 # the port of TORVEBEXConnectionString in EvdeVex/src/Web.config
 URL=http://127.0.0.1:$SITE_PORT/
 
 as_postgres() { if [ "$(id -u)" = 0 ]; then su postgres -s /bin/sh -c "$1"; else sh -c "$1"; fi; }
 psql_db() { as_postgres "$PGBIN/psql -q -h 127.0.0.1 -p $PG_PORT -U postgres -v ON_ERROR_STOP=1 $*"; }
 
 start() {
-  dotnet build "$ROOT/001_EvdeVex/EvdeVex.csproj" -nologo -v q
+  dotnet build "$ROOT/EvdeVex/EvdeVex.csproj" -nologo -v q
   mkdir -p "$RUN/ngx"
   local fresh=
   if [ ! -d "$RUN/pg" ]; then
@@ -26,11 +26,11 @@ start() {
   if [ -n "$fresh" ]; then
     psql_db "-d postgres -c 'CREATE DATABASE \"TORVEBEX\"'"
     psql_db "-d TORVEBEX -f '$ROOT/stubs/System.Data.SqlServerCe/plus_operator.sql'"
-    psql_db "-d TORVEBEX -f '$ROOT/002_Business/src/TORVEBEX.sql'"
+    psql_db "-d TORVEBEX -f '$ROOT/Business/src/TORVEBEX.sql'"
   fi
-  nohup fastcgi-mono-server4 /applications=/:"$ROOT/001_EvdeVex/src" /socket=tcp:127.0.0.1:$FCGI_PORT \
+  nohup fastcgi-mono-server4 /applications=/:"$ROOT/EvdeVex/src" /socket=tcp:127.0.0.1:$FCGI_PORT \
     >"$RUN/fastcgi.log" 2>&1 & echo $! >"$RUN/fastcgi.pid"
-  sed -e "s#@RUN@#$RUN#g; s#@SRC@#$ROOT/001_EvdeVex/src#g; s#@SITE_PORT@#$SITE_PORT#g; s#@FCGI_PORT@#$FCGI_PORT#g" \
+  sed -e "s#@RUN@#$RUN#g; s#@SRC@#$ROOT/EvdeVex/src#g; s#@SITE_PORT@#$SITE_PORT#g; s#@FCGI_PORT@#$FCGI_PORT#g" \
     nginx.conf >"$RUN/nginx.conf"
   nginx -c "$RUN/nginx.conf"
   for _ in $(seq 1 60); do curl -fs -o /dev/null "${URL}frmLogin.aspx" && break; sleep 2; done

@@ -63,14 +63,14 @@ public class frmDanhmuc2 : System.Web.UI.Page
         {
             GridEditFormItem editItem = e.Item as GridEditFormItem;
             GridDataItem item = editItem.ParentItem;
-            Label item_ddlLOAIDM = editItem.FindControl("lblLOAIDM") as Label;
+            Label item_lblLOAIDM = editItem.FindControl("lblLOAIDM") as Label;
             RadioButtonList item_rblTRANGTHAI = editItem.FindControl("rblTRANGTHAI") as RadioButtonList;
             if (e.Item is GridEditFormInsertItem || e.Item is GridDataInsertItem)
             {
-                item_ddlLOAIDM.Text = ddlLOAIDM.SelectedText;
+                item_lblLOAIDM.Text = ddlLOAIDM.SelectedText;
             }
             else {
-                item_ddlLOAIDM.Text = ddlLOAIDM.SelectedText;
+                item_lblLOAIDM.Text = ddlLOAIDM.SelectedText;
                 item_rblTRANGTHAI.SelectedValue = item["TRANGTHAI"].Text;    
             }
 

@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPageLayout.master" AutoEventWireup="true" CodeBehind="frmLopHocvien.aspx.cs" Inherits="EvdeVex.ql_hoc_tap.frmLopHocvien2" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/MasterPageLayout.master" AutoEventWireup="true" CodeBehind="frmLopHocvien.aspx.cs" Inherits="EvdeVex.ql_hoc_tap.frmLopHocvien" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="MainContent" runat="server">
     <div id="Div1" runat="server" class="Title">
         <asp:Label ID="lblMenu" runat="server" Text="Học viên của lớp" />

@@ -12,7 +12,7 @@ using Telerik.Web.UI;
 
 namespace EvdeVex.ql_hoc_tap
 {
-    public partial class frmLopHocvien2 : System.Web.UI.Page
+    public partial class frmLopHocvien : System.Web.UI.Page
     {
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -73,7 +73,7 @@ namespace EvdeVex.ql_hoc_tap
                         // A student goes in only when no row for this class and student exists
                         // yet and the student is not already in this submission. For example, 3
                         // new picks with 1 already enrolled inserts 2.
-                        if (checkHVExistInClass(hv) && !list.Exists(l => l.MAHV == hv.MAHV))
+                        if (checkHVNotExistInClass(hv) && !list.Exists(l => l.MAHV == hv.MAHV))
                         {
                             list.Add(hv);
                         }
@@ -146,11 +146,7 @@ namespace EvdeVex.ql_hoc_tap
             }
         }
 
-        /// <summary>
-        /// This returns true when the pair is NOT yet stored. The name reads the other way, so
-        /// callers use true to mean "may insert".
-        /// </summary>
-        private bool checkHVExistInClass(F_LOP_HOCVIEN obj)
+        private bool checkHVNotExistInClass(F_LOP_HOCVIEN obj)
         {
             TORVEBEXDataContext db = new TORVEBEXDataContext();
             var listHV = db.F_LOP_HOCVIENs.Where(hv => hv.MAHV.Equals(obj.MAHV) && hv.MALH.Equals(obj.MALH)).ToList();

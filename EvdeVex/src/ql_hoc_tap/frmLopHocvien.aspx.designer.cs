@@ -1,6 +1,6 @@
 namespace EvdeVex.ql_hoc_tap
 {
-    public partial class frmLopHocvien2
+    public partial class frmLopHocvien
     {
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl Div1;
 

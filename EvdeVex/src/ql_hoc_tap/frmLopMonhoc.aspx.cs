@@ -65,7 +65,7 @@ namespace EvdeVex.ql_hoc_tap
             }
         }
 
-        private bool checkMHExistInClass(F_LOP_MONHOC obj)
+        private bool checkMHNotExistInClass(F_LOP_MONHOC obj)
         {
             var db = new TORVEBEXDataContext();
             var result = (from mh in db.F_LOP_MONHOCs
@@ -163,7 +163,7 @@ namespace EvdeVex.ql_hoc_tap
                             MAMH = item.Value,
                             TRANGTHAI = "1"
                         };
-                        if (checkMHExistInClass(obj) && !olist.Exists(o => o.MAMH == obj.MAMH))
+                        if (checkMHNotExistInClass(obj) && !olist.Exists(o => o.MAMH == obj.MAMH))
                         {
                             olist.Add(obj);
                         }

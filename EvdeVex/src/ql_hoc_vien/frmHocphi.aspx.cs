@@ -42,13 +42,13 @@ namespace EvdeVex.ql_hoc_vien
             // form; this cast fails if the box is placed elsewhere.
             GridEditFormItem parentEditForm = (GridEditFormItem)s.NamingContainer;
             // get the RadTextBox to set text
-            RadTextBox _txt = (RadTextBox)parentEditForm.FindControl("txtMAHV");
+            RadTextBox txtMAHV = (RadTextBox)parentEditForm.FindControl("txtMAHV");
 
             // DataItem is null when the user searches free text without picking a suggestion; the
             // code field is then left unchanged.
             if (e.DataItem != null)
             {
-                _txt.Text = ((Dictionary<string, object>)e.DataItem)["MAHV"].ToString();
+                txtMAHV.Text = ((Dictionary<string, object>)e.DataItem)["MAHV"].ToString();
             }
         }
     }

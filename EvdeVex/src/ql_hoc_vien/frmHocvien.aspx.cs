@@ -59,73 +59,73 @@ namespace EvdeVex.ql_hoc_vien
                 GridDataItem dtItem = item.ParentItem;
                 #region Set data cho các control trên form edit
                 GridEditableItem editedItem = e.Item as GridEditableItem;
-                RadDropDownList dllQUOCTICH = (RadDropDownList)item.FindControl("ddlQUOCTICH");
+                RadDropDownList ddlQUOCTICH = (RadDropDownList)item.FindControl("ddlQUOCTICH");
                 Hashtable filterDDL = new Hashtable();
                 // Each list is filtered on a MALOAIDM category code and on TRANGTHAI = "1", and it
                 // shows TENDM while storing MADM.
                 filterDDL.Add("MALOAIDM", "QUOCGIA");
                 filterDDL.Add("TRANGTHAI", "1");
-                dllQUOCTICH.DataSource = ds.getFromDB(filterDDL);
-                dllQUOCTICH.DataTextField = "TENDM";
-                dllQUOCTICH.DataValueField = "MADM";
+                ddlQUOCTICH.DataSource = ds.getFromDB(filterDDL);
+                ddlQUOCTICH.DataTextField = "TENDM";
+                ddlQUOCTICH.DataValueField = "MADM";
 
-                RadDropDownList dllDANTOC = (RadDropDownList)item.FindControl("ddlDANTOC");
+                RadDropDownList ddlDANTOC = (RadDropDownList)item.FindControl("ddlDANTOC");
                 Hashtable filterDT = new Hashtable();
                 filterDT.Add("MALOAIDM", "DANTOC");
                 filterDT.Add("TRANGTHAI", "1");
-                dllDANTOC.DataSource = ds.getFromDB(filterDT);
-                dllDANTOC.DataTextField = "TENDM";
-                dllDANTOC.DataValueField = "MADM";
+                ddlDANTOC.DataSource = ds.getFromDB(filterDT);
+                ddlDANTOC.DataTextField = "TENDM";
+                ddlDANTOC.DataValueField = "MADM";
 
-                RadDropDownList dllTONGIAO = (RadDropDownList)item.FindControl("ddlTONGIAO");
+                RadDropDownList ddlTONGIAO = (RadDropDownList)item.FindControl("ddlTONGIAO");
                 Hashtable filterTG = new Hashtable();
                 filterTG.Add("MALOAIDM", "TONGIAO");
                 filterTG.Add("TRANGTHAI", "1");
                 // Only this list is sorted by TENDM. The other lists keep the order the store
                 // returns.
-                dllTONGIAO.DataSource = ds.getFromDB(filterTG).OrderBy(a => a.TENDM);
-                dllTONGIAO.DataTextField = "TENDM";
-                dllTONGIAO.DataValueField = "MADM";
+                ddlTONGIAO.DataSource = ds.getFromDB(filterTG).OrderBy(a => a.TENDM);
+                ddlTONGIAO.DataTextField = "TENDM";
+                ddlTONGIAO.DataValueField = "MADM";
 
-                RadDropDownList dllCHUCVU = (RadDropDownList)item.FindControl("ddlCHUCVU");
+                RadDropDownList ddlCHUCVU = (RadDropDownList)item.FindControl("ddlCHUCVU");
                 Hashtable filterCV = new Hashtable();
                 filterCV.Add("MALOAIDM", "CHUCVU");
                 filterCV.Add("TRANGTHAI", "1");
-                dllCHUCVU.DataSource = ds.getFromDB(filterCV);
-                dllCHUCVU.DataTextField = "TENDM";
-                dllCHUCVU.DataValueField = "MADM";
+                ddlCHUCVU.DataSource = ds.getFromDB(filterCV);
+                ddlCHUCVU.DataTextField = "TENDM";
+                ddlCHUCVU.DataValueField = "MADM";
 
-                RadDropDownList dllCHUCDANH = (RadDropDownList)item.FindControl("ddlCHUCDANH");
+                RadDropDownList ddlCHUCDANH = (RadDropDownList)item.FindControl("ddlCHUCDANH");
                 Hashtable filterCD = new Hashtable();
                 filterCD.Add("MALOAIDM", "CHUCDANH");
                 filterCD.Add("TRANGTHAI", "1");
-                dllCHUCDANH.DataSource = ds.getFromDB(filterCD);
-                dllCHUCDANH.DataTextField = "TENDM";
-                dllCHUCDANH.DataValueField = "MADM";
+                ddlCHUCDANH.DataSource = ds.getFromDB(filterCD);
+                ddlCHUCDANH.DataTextField = "TENDM";
+                ddlCHUCDANH.DataValueField = "MADM";
 
-                RadDropDownList dllTRINHDO = (RadDropDownList)item.FindControl("ddlTRINHDO");
+                RadDropDownList ddlTRINHDO = (RadDropDownList)item.FindControl("ddlTRINHDO");
                 Hashtable filterTD = new Hashtable();
                 filterTD.Add("MALOAIDM", "TRINHDO");
                 filterTD.Add("TRANGTHAI", "1");
-                dllTRINHDO.DataSource = ds.getFromDB(filterTD);
-                dllTRINHDO.DataTextField = "TENDM";
-                dllTRINHDO.DataValueField = "MADM";
+                ddlTRINHDO.DataSource = ds.getFromDB(filterTD);
+                ddlTRINHDO.DataTextField = "TENDM";
+                ddlTRINHDO.DataValueField = "MADM";
 
-                RadDropDownList dllCHUYENMON = (RadDropDownList)item.FindControl("ddlCHUYENMON");
+                RadDropDownList ddlCHUYENMON = (RadDropDownList)item.FindControl("ddlCHUYENMON");
                 Hashtable filterCM = new Hashtable();
                 filterCM.Add("MALOAIDM", "CHUYENMON");
                 filterCM.Add("TRANGTHAI", "1");
-                dllCHUYENMON.DataSource = ds.getFromDB(filterCM);
-                dllCHUYENMON.DataTextField = "TENDM";
-                dllCHUYENMON.DataValueField = "MADM";
+                ddlCHUYENMON.DataSource = ds.getFromDB(filterCM);
+                ddlCHUYENMON.DataTextField = "TENDM";
+                ddlCHUYENMON.DataValueField = "MADM";
 
-                RadDropDownList dllGIOITINH = (RadDropDownList)item.FindControl("ddlGIOITINH");
+                RadDropDownList ddlGIOITINH = (RadDropDownList)item.FindControl("ddlGIOITINH");
                 Hashtable filterGT = new Hashtable();
                 filterGT.Add("MALOAIDM", "GIOITINH");
                 filterGT.Add("TRANGTHAI", "1");
-                dllGIOITINH.DataSource = ds.getFromDB(filterGT);
-                dllGIOITINH.DataTextField = "TENDM";
-                dllGIOITINH.DataValueField = "MADM";
+                ddlGIOITINH.DataSource = ds.getFromDB(filterGT);
+                ddlGIOITINH.DataTextField = "TENDM";
+                ddlGIOITINH.DataValueField = "MADM";
 
                 RadioButtonList rblDANGVIEN = (RadioButtonList)item.FindControl("rblDANGVIEN");
                 RadioButtonList rblLOAIGIAY = (RadioButtonList)item.FindControl("rblLOAIGIAY");
@@ -149,14 +149,14 @@ namespace EvdeVex.ql_hoc_vien
                     // The selected values are assigned before DataBind is called at the end of
                     // this method. Keep the binding last so the insert path, which sets nothing,
                     // still binds every list.
-                    dllQUOCTICH.SelectedValue = dtItem["QUOCGIA"].Text;
-                    dllDANTOC.SelectedValue = dtItem["DANTOC"].Text;
-                    dllTONGIAO.SelectedValue = dtItem["TONGIAO"].Text;
-                    dllCHUCVU.SelectedValue = dtItem["CHUCVU"].Text;
-                    dllCHUCDANH.SelectedValue = dtItem["CHUCDANH"].Text;
-                    dllTRINHDO.SelectedValue = dtItem["TRINHDO"].Text;
-                    dllCHUYENMON.SelectedValue = dtItem["CHUYENMON"].Text;
-                    dllGIOITINH.SelectedValue = dtItem["GIOITINH"].Text;
+                    ddlQUOCTICH.SelectedValue = dtItem["QUOCGIA"].Text;
+                    ddlDANTOC.SelectedValue = dtItem["DANTOC"].Text;
+                    ddlTONGIAO.SelectedValue = dtItem["TONGIAO"].Text;
+                    ddlCHUCVU.SelectedValue = dtItem["CHUCVU"].Text;
+                    ddlCHUCDANH.SelectedValue = dtItem["CHUCDANH"].Text;
+                    ddlTRINHDO.SelectedValue = dtItem["TRINHDO"].Text;
+                    ddlCHUYENMON.SelectedValue = dtItem["CHUYENMON"].Text;
+                    ddlGIOITINH.SelectedValue = dtItem["GIOITINH"].Text;
 
                     // The radio values come from the row's rendered cell text. A value that
                     // matches no item in the list can throw on assignment.
@@ -177,14 +177,14 @@ namespace EvdeVex.ql_hoc_vien
                 }
 
                 #region Bind data
-                dllQUOCTICH.DataBind();
-                dllDANTOC.DataBind();
-                dllTONGIAO.DataBind();
-                dllCHUCVU.DataBind();
-                dllCHUCDANH.DataBind();
-                dllTRINHDO.DataBind();
-                dllCHUYENMON.DataBind();
-                dllGIOITINH.DataBind();
+                ddlQUOCTICH.DataBind();
+                ddlDANTOC.DataBind();
+                ddlTONGIAO.DataBind();
+                ddlCHUCVU.DataBind();
+                ddlCHUCDANH.DataBind();
+                ddlTRINHDO.DataBind();
+                ddlCHUYENMON.DataBind();
+                ddlGIOITINH.DataBind();
                 #endregion
 
             }

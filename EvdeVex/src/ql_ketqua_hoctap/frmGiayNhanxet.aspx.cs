@@ -75,14 +75,14 @@ namespace EvdeVex.ql_ketqua_hoctap
         /// </summary>
         protected void RadSearchBox1_Search(object sender, SearchBoxEventArgs e)
         {
-            RadSearchBox MAHV = (RadSearchBox)sender;
-            GridEditFormItem form = (GridEditFormItem)MAHV.NamingContainer;
-            RadTextBox MSHV = (RadTextBox)form.FindControl("txtMAHV");
+            RadSearchBox searchBox = (RadSearchBox)sender;
+            GridEditFormItem form = (GridEditFormItem)searchBox.NamingContainer;
+            RadTextBox txtMAHV = (RadTextBox)form.FindControl("txtMAHV");
             // DataItem is null when the text wasn't picked from the list; txtMAHV is then left as
             // it was.
             if (e.DataItem != null)
             {
-                MSHV.Text = ((Dictionary<string, object>)e.DataItem)["MAHV"].ToString();
+                txtMAHV.Text = ((Dictionary<string, object>)e.DataItem)["MAHV"].ToString();
             }
 
         }
@@ -99,7 +99,7 @@ namespace EvdeVex.ql_ketqua_hoctap
             if (e.Item is GridEditFormItem && e.Item.IsInEditMode)
             {
                 GridEditFormItem item = e.Item as GridEditFormItem;
-                GridDataItem parenItem = item.ParentItem as GridDataItem;
+                GridDataItem parentItem = item.ParentItem as GridDataItem;
                 RadioButtonList rblTrangThai = item.FindControl("rblTRANGTHAI") as RadioButtonList;
                 RadTextBox txtMALH = item.FindControl("txtMALH") as RadTextBox;
                 if (e.Item is GridEditFormInsertItem || e.Item is GridDataInsertItem)
@@ -107,7 +107,7 @@ namespace EvdeVex.ql_ketqua_hoctap
                     txtMALH.Text = ddlLOPHOC.SelectedValue;
                 }
                 else
-                    rblTrangThai.SelectedValue = parenItem["TRANGTHAI"].Text;
+                    rblTrangThai.SelectedValue = parentItem["TRANGTHAI"].Text;
             }
         }
 

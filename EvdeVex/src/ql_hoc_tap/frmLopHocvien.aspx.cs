@@ -150,8 +150,7 @@ namespace EvdeVex.ql_hoc_tap
         {
             TORVEBEXDataContext db = new TORVEBEXDataContext();
             var listHV = db.F_LOP_HOCVIENs.Where(hv => hv.MAHV.Equals(obj.MAHV) && hv.MALH.Equals(obj.MALH)).ToList();
-            bool res = listHV.Count > 0;
-            return !res;
+            return listHV.Count <= 0;
         }
 
         /// <summary>

@@ -30,8 +30,7 @@ namespace EvdeVex.ql_hoc_tap
             var objds = new TORVEBEXDataStore<F_LOP_MONHOC>();
             Hashtable dict = new Hashtable();
             dict.Add("MALH", ddlLOPHOC.SelectedValue);
-            var result = objds.getFromDB(ddlLOPHOC.SelectedIndex < 0 ? new Hashtable() : dict);
-            return result;
+            return objds.getFromDB(ddlLOPHOC.SelectedIndex < 0 ? new Hashtable() : dict);
         }
 
         protected void RadSearchBox1_Search(object sender, SearchBoxEventArgs e)

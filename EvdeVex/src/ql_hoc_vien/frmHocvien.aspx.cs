@@ -58,7 +58,6 @@ namespace EvdeVex.ql_hoc_vien
                 GridEditFormItem item = e.Item as GridEditFormItem;
                 GridDataItem dtItem = item.ParentItem;
                 #region Set data cho các control trên form edit
-                GridEditableItem editedItem = e.Item as GridEditableItem;
                 RadDropDownList ddlQUOCTICH = (RadDropDownList)item.FindControl("ddlQUOCTICH");
                 Hashtable filterDDL = new Hashtable();
                 // Each list is filtered on a MALOAIDM category code and on TRANGTHAI = "1", and it

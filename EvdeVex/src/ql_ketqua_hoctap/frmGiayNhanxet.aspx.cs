@@ -99,7 +99,7 @@ namespace EvdeVex.ql_ketqua_hoctap
             if (e.Item is GridEditFormItem && e.Item.IsInEditMode)
             {
                 GridEditFormItem item = e.Item as GridEditFormItem;
-                GridDataItem parentItem = item.ParentItem as GridDataItem;
+                GridDataItem parentItem = item.ParentItem;
                 RadioButtonList rblTrangThai = item.FindControl("rblTRANGTHAI") as RadioButtonList;
                 RadTextBox txtMALH = item.FindControl("txtMALH") as RadTextBox;
                 if (e.Item is GridEditFormInsertItem || e.Item is GridDataInsertItem)
@@ -153,7 +153,7 @@ namespace EvdeVex.ql_ketqua_hoctap
             GridDataItem item = (GridDataItem)e.Item;
             // RECID comes from the grid's data keys for this row, so DataKeyNames must include
             // RECID.
-            string recid = ((Hashtable)item.OwnerTableView.DataKeyValues[item.ItemIndex])["RECID"].ToString();
+            string recid = item.OwnerTableView.DataKeyValues[item.ItemIndex]["RECID"].ToString();
 
             TORVEBEXDataContext dc = new TORVEBEXDataContext();
             // RECID is compared as text because the key was read back as a string.
